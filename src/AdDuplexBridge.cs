@@ -10,7 +10,7 @@ namespace GarraRia
     public static class AdDuplexBridge
     {
         /// <summary>
-        /// This lock object is never taken by any method shown.
+        /// This lock object is never taken by any method.
         /// </summary>
         private static object threadLock = new object();
 
